@@ -1,7 +1,133 @@
+[assembly: System.Data.Mapping.EntityViewGenerationAttribute(typeof(Edm_EntityMappingGeneratedViews.ViewsForBaseEntitySets839971E7F6C7A498242244AB51ABB800F85C5CAB2F72FE2F83CE34ECABBC221A))]
+
 namespace Edm_EntityMappingGeneratedViews
 {
     public sealed partial class ViewsForBaseEntitySets839971E7F6C7A498242244AB51ABB800F85C5CAB2F72FE2F83CE34ECABBC221A : System.Data.Mapping.EntityViewContainer
     {
+        /// <summary>
+        /// The constructor for the view container.
+        /// </summary>
+        public ViewsForBaseEntitySets839971E7F6C7A498242244AB51ABB800F85C5CAB2F72FE2F83CE34ECABBC221A()
+        {
+            this.EdmEntityContainerName = "IPointEntities";
+            this.StoreEntityContainerName = "IPointModelStoreContainer";
+            this.HashOverMappingClosure = "f263c21980aa7a0fb08d1cad0d1e3dad51ca738672e6aeee5c2ff49c373e0993";
+            this.HashOverAllExtentViews = "704dc990593799c37ac0aa468b261c57fc3b419480410850f2b92d1f9a74c9ba";
+            this.ViewCount = 26;
+        }
+    
+        /// <summary>
+        /// Returns the key/value pair at the specified index
+        /// </summary>
+        protected override System.Collections.Generic.KeyValuePair<string, string> GetViewAt(int index)
+        {
+            if ((index == 0))
+            {
+                return GetView40();
+            }
+            if ((index == 1))
+            {
+                return GetView41();
+            }
+            if ((index == 2))
+            {
+                return GetView42();
+            }
+            if ((index == 3))
+            {
+                return GetView43();
+            }
+            if ((index == 4))
+            {
+                return GetView44();
+            }
+            if ((index == 5))
+            {
+                return GetView290();
+            }
+            if ((index == 6))
+            {
+                return GetView494();
+            }
+            if ((index == 7))
+            {
+                return GetView495();
+            }
+            if ((index == 8))
+            {
+                return GetView496();
+            }
+            if ((index == 9))
+            {
+                return GetView497();
+            }
+            if ((index == 10))
+            {
+                return GetView498();
+            }
+            if ((index == 11))
+            {
+                return GetView499();
+            }
+            if ((index == 12))
+            {
+                return GetView500();
+            }
+            if ((index == 13))
+            {
+                return GetView501();
+            }
+            if ((index == 14))
+            {
+                return GetView502();
+            }
+            if ((index == 15))
+            {
+                return GetView503();
+            }
+            if ((index == 16))
+            {
+                return GetView504();
+            }
+            if ((index == 17))
+            {
+                return GetView505();
+            }
+            if ((index == 18))
+            {
+                return GetView506();
+            }
+            if ((index == 19))
+            {
+                return GetView507();
+            }
+            if ((index == 20))
+            {
+                return GetView508();
+            }
+            if ((index == 21))
+            {
+                return GetView509();
+            }
+            if ((index == 22))
+            {
+                return GetView515();
+            }
+            if ((index == 23))
+            {
+                return GetView516();
+            }
+            if ((index == 24))
+            {
+                return GetView529();
+            }
+            if ((index == 25))
+            {
+                return GetView530();
+            }
+            throw new System.IndexOutOfRangeException();
+        }
+    
         #region View VWFacturas
     
         /// <summary>

@@ -1,0 +1,65 @@
+namespace IPointModel
+{
+    using System.Data.Objects;
+
+    /// <summary>
+    /// The object context of the IPointEntities container. Its assembly carries the model
+    /// (IPointModel.csdl, .ssdl and .msl) and the pre-generated views that Entity Framework
+    /// uses instead of generating them at run time.
+    /// </summary>
+    public class IPointEntities : ObjectContext
+    {
+        /// <summary>
+        /// Opens the model through the connection string named IPointEntities.
+        /// </summary>
+        public IPointEntities()
+            : base("name=IPointEntities", "IPointEntities")
+        {
+        }
+
+        public ObjectSet<Documento> DocumentoSet
+        {
+            get { return this.CreateObjectSet<Documento>("DocumentoSet"); }
+        }
+
+        public ObjectSet<Parametro> ParametroSet
+        {
+            get { return this.CreateObjectSet<Parametro>("ParametroSet"); }
+        }
+
+        public ObjectSet<ParametroInst> ParametroInstSet
+        {
+            get { return this.CreateObjectSet<ParametroInst>("ParametroInstSet"); }
+        }
+
+        public ObjectSet<ParametroValor> ParametroValorSet
+        {
+            get { return this.CreateObjectSet<ParametroValor>("ParametroValorSet"); }
+        }
+
+        public ObjectSet<ALL_SKU_INFO> ALL_SKU_INFO
+        {
+            get { return this.CreateObjectSet<ALL_SKU_INFO>("ALL_SKU_INFO"); }
+        }
+
+        public ObjectSet<ALL_SKU_INFO_CON_CATEGORIAS> ALL_SKU_INFO_CON_CATEGORIAS
+        {
+            get { return this.CreateObjectSet<ALL_SKU_INFO_CON_CATEGORIAS>("ALL_SKU_INFO_CON_CATEGORIAS"); }
+        }
+
+        public ObjectSet<VWFacturas> VWFacturas
+        {
+            get { return this.CreateObjectSet<VWFacturas>("VWFacturas"); }
+        }
+
+        public ObjectSet<VW_VENTAS_POR_DOCUMENTO> VW_VENTAS_POR_DOCUMENTO
+        {
+            get { return this.CreateObjectSet<VW_VENTAS_POR_DOCUMENTO>("VW_VENTAS_POR_DOCUMENTO"); }
+        }
+
+        public ObjectSet<VW_Movimientos_Caja> VW_Movimientos_Caja
+        {
+            get { return this.CreateObjectSet<VW_Movimientos_Caja>("VW_Movimientos_Caja"); }
+        }
+    }
+}

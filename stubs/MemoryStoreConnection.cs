@@ -1,0 +1,98 @@
+// Stand-in for a SQL Server connection and transaction: every connection reads and writes the
+// one set of in-memory tables in Tables. A rollback puts back the rows as they were when the
+// transaction began.
+namespace MemoryStore
+{
+    using System.Collections.Generic;
+    using System.Data;
+    using System.Data.Common;
+
+    internal sealed class MemoryStoreConnection : DbConnection
+    {
+        private ConnectionState state = ConnectionState.Closed;
+
+        public override string ConnectionString { get; set; }
+
+        public override string Database
+        {
+            get { return "MemoryStore"; }
+        }
+
+        public override string DataSource
+        {
+            get { return "MemoryStore"; }
+        }
+
+        public override string ServerVersion
+        {
+            get { return "10.00"; }
+        }
+
+        public override ConnectionState State
+        {
+            get { return this.state; }
+        }
+
+        public override void ChangeDatabase(string databaseName)
+        {
+        }
+
+        public override void Open()
+        {
+            this.state = ConnectionState.Open;
+        }
+
+        public override void Close()
+        {
+            this.state = ConnectionState.Closed;
+        }
+
+        protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel)
+        {
+            return new MemoryStoreTransaction(this, isolationLevel);
+        }
+
+        protected override DbCommand CreateDbCommand()
+        {
+            return new MemoryStoreCommand(null) { Connection = this };
+        }
+    }
+
+    internal sealed class MemoryStoreTransaction : DbTransaction
+    {
+        private readonly DbConnection connection;
+        private readonly IsolationLevel isolationLevel;
+        private Dictionary<string, List<Dictionary<string, object>>> before;
+
+        internal MemoryStoreTransaction(DbConnection connection, IsolationLevel isolationLevel)
+        {
+            this.connection = connection;
+            this.isolationLevel = isolationLevel;
+            this.before = Tables.Copy();
+        }
+
+        public override IsolationLevel IsolationLevel
+        {
+            get { return this.isolationLevel; }
+        }
+
+        protected override DbConnection DbConnection
+        {
+            get { return this.connection; }
+        }
+
+        public override void Commit()
+        {
+            this.before = null;
+        }
+
+        public override void Rollback()
+        {
+            if (this.before != null)
+            {
+                Tables.Restore(this.before);
+                this.before = null;
+            }
+        }
+    }
+}
