@@ -298,5 +298,133 @@ namespace Edm_EntityMappingGeneratedViews
             builder.Append("E T IS OF (ONLY [IPointModel.Factura])\r\n    ) AS T1");
             return new KeyValuePair<string, string>("IPointModelStoreContainer.Factura", builder.ToString());
         }
+        /// <summary>
+        /// Builds the store view for the Remito table from the Remito entities of DocumentoSet. Its
+        /// ID_Documento is the IDDocumento of the Documento row, and tEstado feeds the Estado column.
+        /// </summary>
+        private KeyValuePair<string, string> GetView45()
+        {
+            // Like the Hoja_Ruta and Vale views, this one takes only entities of exactly type Remito.
+            return new KeyValuePair<string, string>("IPointModelStoreContainer.Remito", @"
+    SELECT VALUE -- Constructing Remito
+        [IPointModel.Store.Remito](T1.[Remito.ID_Documento], T1.Remito_Estado, T1.Remito_Descripcion, T1.[Remito.Importe_Agencia], T1.[Remito.Importe_Flete], T1.[Remito.ID_Transporte], T1.[Remito.ID_Pedido], T1.[Remito.ID_Deposito_Origen], T1.[Remito.ID_Deposito_Destino], T1.[Remito.ID_Cliente], T1.[Remito.ID_Usuario_Confirmacion], T1.[Remito.ID_Proveedor], T1.[Remito.Hubo_Diferencias_SKU], T1.[Remito.Hubo_Diferencias_UF], T1.[Remito.ID_Usuario_Salida], T1.[Remito.Costos_Adicionales], T1.[Remito.Desc_Costos_Adicionales], T1.[Remito.Requiere_Seguro], T1.[Remito.Revisado_auditoria], T1.[Remito.Orden_Entrega_Transporte], T1.[Remito.ID_Factura], T1.[Remito.Fecha_Enviar], T1.[Remito.Fecha_Confirmado], T1.[Remito.Mail_Notificaciones], T1.[Remito.Fecha_Estimada_Arribo], T1.[Remito.Creado_En_Destino], T1.[Remito.ID_Direccion_Destino], T1.[Remito.ID_ARQUEO_APERTURA], T1.[Remito.FECHA_RECIBIDO], T1.[Remito.FECHA_ENTREGADO], T1.[Remito.ID_Usuario_Recepcion], T1.Remito_Bultos, T1.[Remito.ID_ORDEN_ANULACION])
+    FROM (
+        SELECT 
+            T.IDDocumento AS [Remito.ID_Documento], 
+            TREAT(T AS [IPointModel.Remito]).tEstado AS Remito_Estado, 
+            TREAT(T AS [IPointModel.Remito]).Descripcion AS Remito_Descripcion, 
+            TREAT(T AS [IPointModel.Remito]).ImporteAgencia AS [Remito.Importe_Agencia], 
+            TREAT(T AS [IPointModel.Remito]).ImporteFlete AS [Remito.Importe_Flete], 
+            TREAT(T AS [IPointModel.Remito]).IDTransporte AS [Remito.ID_Transporte], 
+            TREAT(T AS [IPointModel.Remito]).IDPedido AS [Remito.ID_Pedido], 
+            TREAT(T AS [IPointModel.Remito]).IDDepositoOrigen AS [Remito.ID_Deposito_Origen], 
+            TREAT(T AS [IPointModel.Remito]).IDDepositoDestino AS [Remito.ID_Deposito_Destino], 
+            TREAT(T AS [IPointModel.Remito]).IDCliente AS [Remito.ID_Cliente], 
+            TREAT(T AS [IPointModel.Remito]).IDUsuarioConfirmacion AS [Remito.ID_Usuario_Confirmacion], 
+            TREAT(T AS [IPointModel.Remito]).IDProveedor AS [Remito.ID_Proveedor], 
+            TREAT(T AS [IPointModel.Remito]).HuboDiferenciasSKU AS [Remito.Hubo_Diferencias_SKU], 
+            TREAT(T AS [IPointModel.Remito]).HuboDiferenciasUF AS [Remito.Hubo_Diferencias_UF], 
+            TREAT(T AS [IPointModel.Remito]).IDUsuarioSalida AS [Remito.ID_Usuario_Salida], 
+            TREAT(T AS [IPointModel.Remito]).CostosAdicionales AS [Remito.Costos_Adicionales], 
+            TREAT(T AS [IPointModel.Remito]).DescCostosAdicionales AS [Remito.Desc_Costos_Adicionales], 
+            TREAT(T AS [IPointModel.Remito]).RequiereSeguro AS [Remito.Requiere_Seguro], 
+            TREAT(T AS [IPointModel.Remito]).Revisadoauditoria AS [Remito.Revisado_auditoria], 
+            TREAT(T AS [IPointModel.Remito]).OrdenEntregaTransporte AS [Remito.Orden_Entrega_Transporte], 
+            TREAT(T AS [IPointModel.Remito]).IDFactura AS [Remito.ID_Factura], 
+            TREAT(T AS [IPointModel.Remito]).FechaEnviar AS [Remito.Fecha_Enviar], 
+            TREAT(T AS [IPointModel.Remito]).FechaConfirmado AS [Remito.Fecha_Confirmado], 
+            TREAT(T AS [IPointModel.Remito]).MailNotificaciones AS [Remito.Mail_Notificaciones], 
+            TREAT(T AS [IPointModel.Remito]).FechaEstimadaArribo AS [Remito.Fecha_Estimada_Arribo], 
+            TREAT(T AS [IPointModel.Remito]).CreadoEnDestino AS [Remito.Creado_En_Destino], 
+            TREAT(T AS [IPointModel.Remito]).IDDireccionDestino AS [Remito.ID_Direccion_Destino], 
+            TREAT(T AS [IPointModel.Remito]).IDArqueoApertura AS [Remito.ID_ARQUEO_APERTURA], 
+            TREAT(T AS [IPointModel.Remito]).FechaRecibido AS [Remito.FECHA_RECIBIDO], 
+            TREAT(T AS [IPointModel.Remito]).FechaEntregado AS [Remito.FECHA_ENTREGADO], 
+            TREAT(T AS [IPointModel.Remito]).IDUsuarioRecepcion AS [Remito.ID_Usuario_Recepcion], 
+            TREAT(T AS [IPointModel.Remito]).Bultos AS Remito_Bultos, 
+            TREAT(T AS [IPointModel.Remito]).IDOrdenAnulacion AS [Remito.ID_ORDEN_ANULACION], 
+            True AS _from0
+        FROM IPointEntities.DocumentoSet AS T
+        WHERE T IS OF (ONLY [IPointModel.Remito])
+    ) AS T1");
+        }
+        /// <summary>
+        /// Builds the store view for the C_Factura_Compra table from the FacturaCompra entities of
+        /// DocumentoSet. FacturaAnulacionSerie and FacturaAnulacionNumero feed Serie_Factura_Anulacion and
+        /// Numero_Factura_Anulacion.
+        /// </summary>
+        private KeyValuePair<string, string> GetView46()
+        {
+            // Like the Hoja_Ruta and Vale views, this one takes only entities of exactly type FacturaCompra.
+            return new KeyValuePair<string, string>("IPointModelStoreContainer.C_Factura_Compra", @"
+    SELECT VALUE -- Constructing C_Factura_Compra
+        [IPointModel.Store.C_Factura_Compra](T1.[C_Factura_Compra.ID_Documento], T1.[C_Factura_Compra.Monto], T1.[C_Factura_Compra.Total_Impuestos], T1.[C_Factura_Compra.Total_Descuentos], T1.[C_Factura_Compra.Total_Final_Iva_Incl], T1.[C_Factura_Compra.Importe_Pendiente], T1.[C_Factura_Compra.Redondeo], T1.[C_Factura_Compra.Recargo], T1.[C_Factura_Compra.Descuento1], T1.[C_Factura_Compra.Descuento2], T1.[C_Factura_Compra.Descuento3], T1.[C_Factura_Compra.Ptaje_Total_Dto], T1.[C_Factura_Compra.ID_Sucursal_Imputacion], T1.[C_Factura_Compra.ID_Proveedor], T1.[C_Factura_Compra.ID_Cliente], T1.[C_Factura_Compra.Aprobada], T1.[C_Factura_Compra.Emisor_Num_Reg_Impositivo], T1.[C_Factura_Compra.Emisor_Empresa], T1.[C_Factura_Compra.Emisor_Direccion], T1.[C_Factura_Compra.Observaciones], T1.[C_Factura_Compra.Fecha_Vencimiento], T1.[C_Factura_Compra.ID_Usuario_Cajero], T1.[C_Factura_Compra.ID_Usuario_Recepcion], T1.[C_Factura_Compra.ID_Orden_Compra], T1.[C_Factura_Compra.Valor_Cotizacion], T1.[C_Factura_Compra.Cotizacion_USD], T1.[C_Factura_Compra.ID_ARQUEO_APERTURA], T1.[C_Factura_Compra.Serie_Factura_Anulacion], T1.[C_Factura_Compra.Numero_Factura_Anulacion], T1.[C_Factura_Compra.ID_TERMINO_PAGO], T1.[C_Factura_Compra.ACTIVE_FOR_REPLICATION], T1.[C_Factura_Compra.RATIO_COSTO_PLAZA])
+    FROM (
+        SELECT 
+            T.IDDocumento AS [C_Factura_Compra.ID_Documento], 
+            TREAT(T AS [IPointModel.FacturaCompra]).Monto AS [C_Factura_Compra.Monto], 
+            TREAT(T AS [IPointModel.FacturaCompra]).TotalImpuestos AS [C_Factura_Compra.Total_Impuestos], 
+            TREAT(T AS [IPointModel.FacturaCompra]).TotalDescuentos AS [C_Factura_Compra.Total_Descuentos], 
+            TREAT(T AS [IPointModel.FacturaCompra]).TotalFinalIvaIncl AS [C_Factura_Compra.Total_Final_Iva_Incl], 
+            TREAT(T AS [IPointModel.FacturaCompra]).ImportePendiente AS [C_Factura_Compra.Importe_Pendiente], 
+            TREAT(T AS [IPointModel.FacturaCompra]).Redondeo AS [C_Factura_Compra.Redondeo], 
+            TREAT(T AS [IPointModel.FacturaCompra]).Recargo AS [C_Factura_Compra.Recargo], 
+            TREAT(T AS [IPointModel.FacturaCompra]).Descuento1 AS [C_Factura_Compra.Descuento1], 
+            TREAT(T AS [IPointModel.FacturaCompra]).Descuento2 AS [C_Factura_Compra.Descuento2], 
+            TREAT(T AS [IPointModel.FacturaCompra]).Descuento3 AS [C_Factura_Compra.Descuento3], 
+            TREAT(T AS [IPointModel.FacturaCompra]).PtajeTotalDto AS [C_Factura_Compra.Ptaje_Total_Dto], 
+            TREAT(T AS [IPointModel.FacturaCompra]).IDSucursalImputacion AS [C_Factura_Compra.ID_Sucursal_Imputacion], 
+            TREAT(T AS [IPointModel.FacturaCompra]).IDProveedor AS [C_Factura_Compra.ID_Proveedor], 
+            TREAT(T AS [IPointModel.FacturaCompra]).IDCliente AS [C_Factura_Compra.ID_Cliente], 
+            TREAT(T AS [IPointModel.FacturaCompra]).Aprobada AS [C_Factura_Compra.Aprobada], 
+            TREAT(T AS [IPointModel.FacturaCompra]).EmisorNumRegImpositivo AS [C_Factura_Compra.Emisor_Num_Reg_Impositivo], 
+            TREAT(T AS [IPointModel.FacturaCompra]).EmisorEmpresa AS [C_Factura_Compra.Emisor_Empresa], 
+            TREAT(T AS [IPointModel.FacturaCompra]).EmisorDireccion AS [C_Factura_Compra.Emisor_Direccion], 
+            TREAT(T AS [IPointModel.FacturaCompra]).Observaciones AS [C_Factura_Compra.Observaciones], 
+            TREAT(T AS [IPointModel.FacturaCompra]).FechaVencimiento AS [C_Factura_Compra.Fecha_Vencimiento], 
+            TREAT(T AS [IPointModel.FacturaCompra]).IDUsuarioCajero AS [C_Factura_Compra.ID_Usuario_Cajero], 
+            TREAT(T AS [IPointModel.FacturaCompra]).IDUsuarioRecepcion AS [C_Factura_Compra.ID_Usuario_Recepcion], 
+            TREAT(T AS [IPointModel.FacturaCompra]).IDOrdenCompra AS [C_Factura_Compra.ID_Orden_Compra], 
+            TREAT(T AS [IPointModel.FacturaCompra]).ValorCotizacion AS [C_Factura_Compra.Valor_Cotizacion], 
+            TREAT(T AS [IPointModel.FacturaCompra]).CotizacionUSD AS [C_Factura_Compra.Cotizacion_USD], 
+            TREAT(T AS [IPointModel.FacturaCompra]).IDArqueoApertura AS [C_Factura_Compra.ID_ARQUEO_APERTURA], 
+            TREAT(T AS [IPointModel.FacturaCompra]).FacturaAnulacionSerie AS [C_Factura_Compra.Serie_Factura_Anulacion], 
+            TREAT(T AS [IPointModel.FacturaCompra]).FacturaAnulacionNumero AS [C_Factura_Compra.Numero_Factura_Anulacion], 
+            TREAT(T AS [IPointModel.FacturaCompra]).IDTerminoPago AS [C_Factura_Compra.ID_TERMINO_PAGO], 
+            TREAT(T AS [IPointModel.FacturaCompra]).ActiveForReplication AS [C_Factura_Compra.ACTIVE_FOR_REPLICATION], 
+            TREAT(T AS [IPointModel.FacturaCompra]).RatioCostoPlaza AS [C_Factura_Compra.RATIO_COSTO_PLAZA], 
+            True AS _from0
+        FROM IPointEntities.DocumentoSet AS T
+        WHERE T IS OF (ONLY [IPointModel.FacturaCompra])
+    ) AS T1");
+        }
+        /// <summary>
+        /// Builds the store view for the RECIBO table from the Recibo entities of DocumentoSet. Its key
+        /// column is spelled ID_DOCUMENTO and still takes the shared IDDocumento.
+        /// </summary>
+        private KeyValuePair<string, string> GetView47()
+        {
+            // Like the Hoja_Ruta and Vale views, this one takes only entities of exactly type Recibo.
+            return new KeyValuePair<string, string>("IPointModelStoreContainer.RECIBO", @"
+    SELECT VALUE -- Constructing RECIBO
+        [IPointModel.Store.RECIBO](T1.[RECIBO.ID_DOCUMENTO], T1.[RECIBO.ID_CLIENTE], T1.[RECIBO.ID_ARQUEO_APERTURA], T1.[RECIBO.Monto_Total], T1.[RECIBO.Monto_Pendiente_Asignar], T1.[RECIBO.Importe_Descuento_Total], T1.RECIBO_Observaciones, T1.[RECIBO.ID_Usuario_Cobrador], T1.[RECIBO.ACTIVE_FOR_REPLICATION], T1.[RECIBO.ID_Sucursal_Recibo], T1.[RECIBO.ID_PROVEEDOR])
+    FROM (
+        SELECT 
+            T.IDDocumento AS [RECIBO.ID_DOCUMENTO], 
+            TREAT(T AS [IPointModel.Recibo]).IDCliente AS [RECIBO.ID_CLIENTE], 
+            TREAT(T AS [IPointModel.Recibo]).IDArqueoApertura AS [RECIBO.ID_ARQUEO_APERTURA], 
+            TREAT(T AS [IPointModel.Recibo]).MontoTotal AS [RECIBO.Monto_Total], 
+            TREAT(T AS [IPointModel.Recibo]).MontoPendienteAsignar AS [RECIBO.Monto_Pendiente_Asignar], 
+            TREAT(T AS [IPointModel.Recibo]).ImporteDescuentoTotal AS [RECIBO.Importe_Descuento_Total], 
+            TREAT(T AS [IPointModel.Recibo]).Observaciones AS RECIBO_Observaciones, 
+            TREAT(T AS [IPointModel.Recibo]).IDUsuarioCobrador AS [RECIBO.ID_Usuario_Cobrador], 
+            TREAT(T AS [IPointModel.Recibo]).ActiveForReplication AS [RECIBO.ACTIVE_FOR_REPLICATION], 
+            TREAT(T AS [IPointModel.Recibo]).IDSucursalRecibo AS [RECIBO.ID_Sucursal_Recibo], 
+            TREAT(T AS [IPointModel.Recibo]).IDProveedor AS [RECIBO.ID_PROVEEDOR], 
+            True AS _from0
+        FROM IPointEntities.DocumentoSet AS T
+        WHERE T IS OF (ONLY [IPointModel.Recibo])
+    ) AS T1");
+        }
     }
 }

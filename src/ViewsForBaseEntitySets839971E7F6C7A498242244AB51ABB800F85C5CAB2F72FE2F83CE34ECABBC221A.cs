@@ -12,8 +12,8 @@ namespace Edm_EntityMappingGeneratedViews
             this.EdmEntityContainerName = "IPointEntities";
             this.StoreEntityContainerName = "IPointModelStoreContainer";
             this.HashOverMappingClosure = "f263c21980aa7a0fb08d1cad0d1e3dad51ca738672e6aeee5c2ff49c373e0993";
-            this.HashOverAllExtentViews = "704dc990593799c37ac0aa468b261c57fc3b419480410850f2b92d1f9a74c9ba";
-            this.ViewCount = 26;
+            this.HashOverAllExtentViews = "9798a2513758b5bb45302c795699e76ff6a2631666c8f17a44d25f24bb81a6ed";
+            this.ViewCount = 29;
         }
     
         /// <summary>
@@ -43,85 +43,97 @@ namespace Edm_EntityMappingGeneratedViews
             }
             if ((index == 5))
             {
-                return GetView290();
+                return GetView45();
             }
             if ((index == 6))
             {
-                return GetView494();
+                return GetView46();
             }
             if ((index == 7))
             {
-                return GetView495();
+                return GetView47();
             }
             if ((index == 8))
             {
-                return GetView496();
+                return GetView290();
             }
             if ((index == 9))
             {
-                return GetView497();
+                return GetView494();
             }
             if ((index == 10))
             {
-                return GetView498();
+                return GetView495();
             }
             if ((index == 11))
             {
-                return GetView499();
+                return GetView496();
             }
             if ((index == 12))
             {
-                return GetView500();
+                return GetView497();
             }
             if ((index == 13))
             {
-                return GetView501();
+                return GetView498();
             }
             if ((index == 14))
             {
-                return GetView502();
+                return GetView499();
             }
             if ((index == 15))
             {
-                return GetView503();
+                return GetView500();
             }
             if ((index == 16))
             {
-                return GetView504();
+                return GetView501();
             }
             if ((index == 17))
             {
-                return GetView505();
+                return GetView502();
             }
             if ((index == 18))
             {
-                return GetView506();
+                return GetView503();
             }
             if ((index == 19))
             {
-                return GetView507();
+                return GetView504();
             }
             if ((index == 20))
             {
-                return GetView508();
+                return GetView505();
             }
             if ((index == 21))
             {
-                return GetView509();
+                return GetView506();
             }
             if ((index == 22))
             {
-                return GetView515();
+                return GetView507();
             }
             if ((index == 23))
             {
-                return GetView516();
+                return GetView508();
             }
             if ((index == 24))
             {
-                return GetView529();
+                return GetView509();
             }
             if ((index == 25))
+            {
+                return GetView515();
+            }
+            if ((index == 26))
+            {
+                return GetView516();
+            }
+            if ((index == 27))
+            {
+                return GetView529();
+            }
+            if ((index == 28))
             {
                 return GetView530();
             }
