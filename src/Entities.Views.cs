@@ -224,5 +224,60 @@ namespace Edm_EntityMappingGeneratedViews
             // the key and the FROM target makes the view belong to the wrong side of the mapping.
             return new KeyValuePair<string, string>("IPointModelStoreContainer.VW_Movimientos_Caja", builder.ToString());
         }
+
+        /// <summary>
+        /// Initializes the view.
+        /// </summary>
+        /// <returns>The set VW_Movimientos_Caja name and view.</returns>
+        private KeyValuePair<string, string> GetView510()
+        {
+            // The query view that GetView509 is the reverse of: it rebuilds the conceptual
+            // VW_Movimientos_Caja entities from the store rows, reading Bach_ID into Batch_ID and
+            // the Timpo_Mov_Caja columns into Tipo_Mov_Caja. Entity Framework asks for it before
+            // it saves an entity of the set, as well as for every read.
+            return new KeyValuePair<string, string>("IPointEntities.VW_Movimientos_Caja", @"
+    SELECT VALUE -- Constructing VW_Movimientos_Caja
+        [IPointModel.VW_Movimientos_Caja](T1.[VW_Movimientos_Caja.ID_Movimiento_Caja], T1.[VW_Movimientos_Caja.ID_Caja], T1.[VW_Movimientos_Caja.ID_Tipo_Movimiento_Caja], T1.[VW_Movimientos_Caja.Descripcion], T1.[VW_Movimientos_Caja.Fecha_Hora], T1.[VW_Movimientos_Caja.Monto], T1.[VW_Movimientos_Caja.Cotizacion], T1.[VW_Movimientos_Caja.Extornado], T1.[VW_Movimientos_Caja.ID_Tipo_Medio_Pago], T1.[VW_Movimientos_Caja.ID_Moneda], T1.[VW_Movimientos_Caja.ID_Documento], T1.[VW_Movimientos_Caja.ID_Arqueo_Apertura], T1.[VW_Movimientos_Caja.ID_Plan_Pagos], T1.[VW_Movimientos_Caja.Nro_Comprobante], T1.[VW_Movimientos_Caja.ID_Factura_Medio_Pago], T1.[VW_Movimientos_Caja.Tipo_Mov_Caja_Codigo], T1.[VW_Movimientos_Caja.Tipo_Mov_Caja_Nombre], T1.[VW_Movimientos_Caja.Tipo_Mov_Caja_Signo], T1.[VW_Movimientos_Caja.Documento_Serie], T1.[VW_Movimientos_Caja.Documento_Numero], T1.[VW_Movimientos_Caja.Serie_Pre_Imp], T1.[VW_Movimientos_Caja.Numero_Pre_Imp], T1.[VW_Movimientos_Caja.Manual], T1.[VW_Movimientos_Caja.Tipo_Medio_Pago_Medio_Pago], T1.[VW_Movimientos_Caja.Tipo_Medio_Pago_Nombre], T1.[VW_Movimientos_Caja.Moneda], T1.[VW_Movimientos_Caja.Moneda_Simbolo], T1.[VW_Movimientos_Caja.Tipo_Documento_Nombre], T1.[VW_Movimientos_Caja.Tipo_Documento_Prefijo], T1.[VW_Movimientos_Caja.Tipo_Documento_Manual], T1.[VW_Movimientos_Caja.ID_Tipo_Documento_Vale], T1.[VW_Movimientos_Caja.Plan_Pagos_Nombre], T1.[VW_Movimientos_Caja.Batch_ID], T1.[VW_Movimientos_Caja.Tarjeta_Credito], T1.[VW_Movimientos_Caja.UsuarioCreacion])
+    FROM (
+        SELECT 
+            T.ID_Movimiento_Caja AS [VW_Movimientos_Caja.ID_Movimiento_Caja], 
+            T.ID_Caja AS [VW_Movimientos_Caja.ID_Caja], 
+            T.ID_Tipo_Movimiento_Caja AS [VW_Movimientos_Caja.ID_Tipo_Movimiento_Caja], 
+            T.Descripcion AS [VW_Movimientos_Caja.Descripcion], 
+            T.Fecha_Hora AS [VW_Movimientos_Caja.Fecha_Hora], 
+            T.Monto AS [VW_Movimientos_Caja.Monto], 
+            T.Cotizacion AS [VW_Movimientos_Caja.Cotizacion], 
+            T.Extornado AS [VW_Movimientos_Caja.Extornado], 
+            T.ID_Tipo_Medio_Pago AS [VW_Movimientos_Caja.ID_Tipo_Medio_Pago], 
+            T.ID_Moneda AS [VW_Movimientos_Caja.ID_Moneda], 
+            T.ID_Documento AS [VW_Movimientos_Caja.ID_Documento], 
+            T.ID_Arqueo_Apertura AS [VW_Movimientos_Caja.ID_Arqueo_Apertura], 
+            T.ID_Plan_Pagos AS [VW_Movimientos_Caja.ID_Plan_Pagos], 
+            T.Nro_Comprobante AS [VW_Movimientos_Caja.Nro_Comprobante], 
+            T.ID_Factura_Medio_Pago AS [VW_Movimientos_Caja.ID_Factura_Medio_Pago], 
+            T.Timpo_Mov_Caja_Codigo AS [VW_Movimientos_Caja.Tipo_Mov_Caja_Codigo], 
+            T.Timpo_Mov_Caja_Nombre AS [VW_Movimientos_Caja.Tipo_Mov_Caja_Nombre], 
+            T.Timpo_Mov_Caja_Signo AS [VW_Movimientos_Caja.Tipo_Mov_Caja_Signo], 
+            T.Documento_Serie AS [VW_Movimientos_Caja.Documento_Serie], 
+            T.Documento_Numero AS [VW_Movimientos_Caja.Documento_Numero], 
+            T.Serie_Pre_Imp AS [VW_Movimientos_Caja.Serie_Pre_Imp], 
+            T.Numero_Pre_Imp AS [VW_Movimientos_Caja.Numero_Pre_Imp], 
+            T.Manual AS [VW_Movimientos_Caja.Manual], 
+            T.Tipo_Medio_Pago_Medio_Pago AS [VW_Movimientos_Caja.Tipo_Medio_Pago_Medio_Pago], 
+            T.Tipo_Medio_Pago_Nombre AS [VW_Movimientos_Caja.Tipo_Medio_Pago_Nombre], 
+            T.Moneda AS [VW_Movimientos_Caja.Moneda], 
+            T.Moneda_Simbolo AS [VW_Movimientos_Caja.Moneda_Simbolo], 
+            T.Tipo_Documento_Nombre AS [VW_Movimientos_Caja.Tipo_Documento_Nombre], 
+            T.Tipo_Documento_Prefijo AS [VW_Movimientos_Caja.Tipo_Documento_Prefijo], 
+            T.Tipo_Documento_Manual AS [VW_Movimientos_Caja.Tipo_Documento_Manual], 
+            T.ID_Tipo_Documento_Vale AS [VW_Movimientos_Caja.ID_Tipo_Documento_Vale], 
+            T.Plan_Pagos_Nombre AS [VW_Movimientos_Caja.Plan_Pagos_Nombre], 
+            T.Bach_ID AS [VW_Movimientos_Caja.Batch_ID], 
+            T.Tarjeta_Credito AS [VW_Movimientos_Caja.Tarjeta_Credito], 
+            T.UsuarioCreacion AS [VW_Movimientos_Caja.UsuarioCreacion], 
+            True AS _from0
+        FROM IPointModelStoreContainer.VW_Movimientos_Caja AS T
+    ) AS T1");
+        }
     }
 }

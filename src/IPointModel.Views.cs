@@ -39,10 +39,11 @@ namespace Edm_EntityMappingGeneratedViews
         private System.Collections.Generic.KeyValuePair<string, string> GetView495()
         {
             // This association has both ends on PromocionEnGrupoSet, so only the column-to-end
-            // assignment tells the ends apart. ID_Promocion_En_Grupo_Deshabilita fills the end
-            // named Promocion_En_Grupo, and ID_Promocion_En_Grupo fills Promocion_En_Grupo1.
-            // Swapping these two columns reverses the direction of every link without raising an
-            // error.
+            // assignment tells the ends apart. As in Promocion_En_Grupo_Promo_Financiera_Deshabilita,
+            // ID_Promocion_En_Grupo fills the end named Promocion_En_Grupo, the group that
+            // disables; ID_Promocion_En_Grupo_Deshabilita fills Promocion_En_Grupo1, the group it
+            // disables. Swapping these two columns reverses the direction of every link without
+            // raising an error.
             return new System.Collections.Generic.KeyValuePair<string, string>("IPointEntities.Promocion_En_Grupo_Promocion_Deshabilita",@"
     SELECT VALUE -- Constructing Promocion_En_Grupo_Promocion_Deshabilita
         [IPointModel.Promocion_En_Grupo_Promocion_Deshabilita](T3.[Promocion_En_Grupo_Promocion_Deshabilita.Promocion_En_Grupo], T3.[Promocion_En_Grupo_Promocion_Deshabilita.Promocion_En_Grupo1])
@@ -56,8 +57,8 @@ namespace Edm_EntityMappingGeneratedViews
                 CreateRef(IPointEntities.PromocionEnGrupoSet, row(T1.[Promocion_En_Grupo_Promocion_Deshabilita.Promocion_En_Grupo1.IDPromocionEnGrupo]), [IPointModel.PromocionEnGrupo]) AS [Promocion_En_Grupo_Promocion_Deshabilita.Promocion_En_Grupo1]
             FROM (
                 SELECT 
-                    T.ID_Promocion_En_Grupo_Deshabilita AS [Promocion_En_Grupo_Promocion_Deshabilita.Promocion_En_Grupo.IDPromocionEnGrupo], 
-                    T.ID_Promocion_En_Grupo AS [Promocion_En_Grupo_Promocion_Deshabilita.Promocion_En_Grupo1.IDPromocionEnGrupo], 
+                    T.ID_Promocion_En_Grupo AS [Promocion_En_Grupo_Promocion_Deshabilita.Promocion_En_Grupo.IDPromocionEnGrupo], 
+                    T.ID_Promocion_En_Grupo_Deshabilita AS [Promocion_En_Grupo_Promocion_Deshabilita.Promocion_En_Grupo1.IDPromocionEnGrupo], 
                     True AS _from0
                 FROM IPointModelStoreContainer.Promocion_En_Grupo_Promocion_Deshabilita AS T
             ) AS T1

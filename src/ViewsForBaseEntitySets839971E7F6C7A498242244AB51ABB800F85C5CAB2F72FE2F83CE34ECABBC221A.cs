@@ -11,9 +11,9 @@ namespace Edm_EntityMappingGeneratedViews
         {
             this.EdmEntityContainerName = "IPointEntities";
             this.StoreEntityContainerName = "IPointModelStoreContainer";
-            this.HashOverMappingClosure = "f263c21980aa7a0fb08d1cad0d1e3dad51ca738672e6aeee5c2ff49c373e0993";
-            this.HashOverAllExtentViews = "9798a2513758b5bb45302c795699e76ff6a2631666c8f17a44d25f24bb81a6ed";
-            this.ViewCount = 29;
+            this.HashOverMappingClosure = "2121df83c5eb7a533681fb15a9679e597f1d0f8c6fe338cef3382eb9167ffe75";
+            this.HashOverAllExtentViews = "6de420a854f7196e9f6ceaec2cb06958c5ce897ce462db44f416b00ecd4e4926";
+            this.ViewCount = 30;
         }
     
         /// <summary>
@@ -123,17 +123,21 @@ namespace Edm_EntityMappingGeneratedViews
             }
             if ((index == 25))
             {
-                return GetView515();
+                return GetView510();
             }
             if ((index == 26))
             {
-                return GetView516();
+                return GetView515();
             }
             if ((index == 27))
             {
-                return GetView529();
+                return GetView516();
             }
             if ((index == 28))
+            {
+                return GetView529();
+            }
+            if ((index == 29))
             {
                 return GetView530();
             }

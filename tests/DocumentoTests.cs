@@ -6,14 +6,9 @@ namespace IPointModel.Tests
     using MemoryStore;
     using Xunit;
 
-    public class DocumentoTests
+    public class DocumentoTests : StoreTest
     {
         private static readonly DateTime Fecha = new DateTime(2024, 6, 1, 9, 0, 0);
-
-        public DocumentoTests()
-        {
-            Tables.Clear();
-        }
 
         [Fact]
         public void DocumentsLandInTheirTablesAndReadBackAsTheirOwnType()
@@ -80,6 +75,30 @@ namespace IPointModel.Tests
                 Recibo storedRecibo = Assert.IsType<Recibo>(read[13]);
                 Assert.Equal(new object[] { 99.9m, 3 }, new object[] { storedRecibo.MontoTotal, storedRecibo.IDCliente });
             }
+        }
+
+        [Fact]
+        public void ChangingADocumentRewritesItsRowsAndDeletingOneRemovesThemFromEveryTable()
+        {
+            using (IPointEntities context = new IPointEntities())
+            {
+                context.DocumentoSet.AddObject(new Factura { IDDocumento = 1, SerieInterna = "F", Monto = 10m });
+                context.DocumentoSet.AddObject(new Vale { IDDocumento = 2, MontoIVAInc = 5m });
+                context.SaveChanges();
+            }
+
+            using (IPointEntities context = new IPointEntities())
+            {
+                Factura factura = (Factura)context.DocumentoSet.Single(documento => documento.IDDocumento == 1);
+                factura.SerieInterna = "G";
+                factura.Monto = 12m;
+                context.DocumentoSet.DeleteObject(context.DocumentoSet.Single(documento => documento.IDDocumento == 2));
+                context.SaveChanges();
+            }
+
+            Assert.Equal("G", Tables.Rows("Documento").Single()["Serie_Interna"]);
+            Assert.Equal(12m, Tables.Rows("Factura").Single()["Monto"]);
+            Assert.Empty(Tables.Rows("Vale"));
         }
     }
 }

@@ -5,13 +5,8 @@ namespace IPointModel.Tests
     using MemoryStore;
     using Xunit;
 
-    public class ParametroTests
+    public class ParametroTests : StoreTest
     {
-        public ParametroTests()
-        {
-            Tables.Clear();
-        }
-
         [Fact]
         public void ParametersSavedThroughTheContextLandInTheirTablesAndReadBack()
         {
