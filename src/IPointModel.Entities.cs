@@ -1,3 +1,5 @@
+// The classes Entity Framework materializes for the entity types of IPointModel.csdl, with the
+// same properties; the Documento hierarchy is class inheritance.
 namespace IPointModel
 {
     using System;

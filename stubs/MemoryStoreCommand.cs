@@ -21,7 +21,7 @@ namespace MemoryStore
 
         public override string CommandText
         {
-            get { return this.tree == null ? null : this.tree.ToString(); }
+            get { return this.tree.ToString(); }
             set { throw new NotSupportedException(); }
         }
 

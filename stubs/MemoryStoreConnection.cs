@@ -3,6 +3,7 @@
 // transaction began.
 namespace MemoryStore
 {
+    using System;
     using System.Collections.Generic;
     using System.Data;
     using System.Data.Common;
@@ -52,9 +53,10 @@ namespace MemoryStore
             return new MemoryStoreTransaction(this, isolationLevel);
         }
 
+        // Entity Framework makes its commands from command trees, through the provider services.
         protected override DbCommand CreateDbCommand()
         {
-            return new MemoryStoreCommand(null) { Connection = this };
+            throw new NotSupportedException();
         }
     }
 
