@@ -15,6 +15,11 @@ namespace IPointModel
         public IPointEntities()
             : base("name=IPointEntities", "IPointEntities")
         {
+            // Entity Framework takes pre-generated views only from assemblies whose object types
+            // it has loaded, and otherwise generates its own for the whole process. Loading this
+            // assembly here hands the views over whatever the context is used for first,
+            // including commands run on its connection.
+            this.MetadataWorkspace.LoadFromAssembly(typeof(IPointEntities).Assembly);
         }
 
         public ObjectSet<Documento> DocumentoSet
