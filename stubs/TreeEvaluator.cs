@@ -69,11 +69,6 @@ namespace MemoryStore
             return new Dictionary<string, object>(variables) { { name, value } };
         }
 
-        private static IEnumerable<object> Each(DbExpressionBinding input, Dictionary<string, object> variables, Func<object, Dictionary<string, object>, object> select)
-        {
-            return Collection(input.Expression, variables).Select(element => select(element, Bind(variables, input.VariableName, element)));
-        }
-
         private static IEnumerable<object> Collection(DbExpression expression, Dictionary<string, object> variables)
         {
             switch (expression.ExpressionKind)
@@ -82,11 +77,12 @@ namespace MemoryStore
                     return Tables.Rows(((DbScanExpression)expression).Target.Name).ToList();
                 case DbExpressionKind.Filter:
                     DbFilterExpression filter = (DbFilterExpression)expression;
-                    return Each(filter.Input, variables, (element, scope) => true.Equals(Value(filter.Predicate, scope)) ? element : null)
-                        .Where(element => element != null).ToList();
+                    return Collection(filter.Input.Expression, variables)
+                        .Where(element => true.Equals(Value(filter.Predicate, Bind(variables, filter.Input.VariableName, element)))).ToList();
                 case DbExpressionKind.Project:
                     DbProjectExpression project = (DbProjectExpression)expression;
-                    return Each(project.Input, variables, (element, scope) => Value(project.Projection, scope)).ToList();
+                    return Collection(project.Input.Expression, variables)
+                        .Select(element => Value(project.Projection, Bind(variables, project.Input.VariableName, element))).ToList();
                 case DbExpressionKind.Sort:
                     DbSortExpression sort = (DbSortExpression)expression;
                     return Sorted(sort.Input, sort.SortOrder, variables);
