@@ -11,7 +11,7 @@ namespace Edm_EntityMappingGeneratedViews
         {
             this.EdmEntityContainerName = "IPointEntities";
             this.StoreEntityContainerName = "IPointModelStoreContainer";
-            this.HashOverMappingClosure = "2121df83c5eb7a533681fb15a9679e597f1d0f8c6fe338cef3382eb9167ffe75";
+            this.HashOverMappingClosure = "85f637fc9fb5ddf4e47a6743bc70661f9e1085b648b525486c8a3ef1fa4b7022";
             this.HashOverAllExtentViews = "6de420a854f7196e9f6ceaec2cb06958c5ce897ce462db44f416b00ecd4e4926";
             this.ViewCount = 30;
         }

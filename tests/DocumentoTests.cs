@@ -74,6 +74,8 @@ namespace IPointModel.Tests
                 Assert.Equal(new object[] { "X", 5 }, new object[] { storedCompra.FacturaAnulacionSerie, storedCompra.IDUsuarioCajero });
                 Recibo storedRecibo = Assert.IsType<Recibo>(read[13]);
                 Assert.Equal(new object[] { 99.9m, 3 }, new object[] { storedRecibo.MontoTotal, storedRecibo.IDCliente });
+
+                Assert.Equal(new[] { 2 }, context.DocumentoSet.OfType<Factura>().Select(invoice => invoice.IDDocumento).ToArray());
             }
         }
 
