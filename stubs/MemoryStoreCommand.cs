@@ -8,15 +8,23 @@ namespace MemoryStore
     using System.Data.Common;
     using System.Data.Common.CommandTrees;
     using System.Data.Metadata.Edm;
+    using System.Data.SqlClient;
     using System.Linq;
 
     internal sealed class MemoryStoreCommand : DbCommand
     {
         private readonly DbCommandTree tree;
+        private readonly DbParameterCollection parameters = new SqlCommand().Parameters;
 
+        // Entity Framework copies each query parameter's value into the command's parameter of
+        // the same name, so the command holds one for every parameter of its tree.
         internal MemoryStoreCommand(DbCommandTree tree)
         {
             this.tree = tree;
+            foreach (string name in tree.Parameters.Select(parameter => parameter.Key))
+            {
+                this.parameters.Add(new SqlParameter { ParameterName = name });
+            }
         }
 
         public override string CommandText
@@ -37,11 +45,9 @@ namespace MemoryStore
 
         protected override DbTransaction DbTransaction { get; set; }
 
-        // Entity Framework only copies query parameter values into a non-null collection; the
-        // trees this store runs hold their values as constants.
         protected override DbParameterCollection DbParameterCollection
         {
-            get { return null; }
+            get { return this.parameters; }
         }
 
         public override void Cancel()
@@ -95,7 +101,7 @@ namespace MemoryStore
                 result.Columns.Add(column.Name, typeof(object));
             }
 
-            foreach (IDictionary<string, object> row in TreeEvaluator.Query(query.Query))
+            foreach (IDictionary<string, object> row in TreeEvaluator.Query(query.Query, this.parameters))
             {
                 result.Rows.Add(rowType.Properties.Select(column => row[column.Name] ?? DBNull.Value).ToArray());
             }

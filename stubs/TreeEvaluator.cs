@@ -6,6 +6,7 @@ namespace MemoryStore
     using System;
     using System.Collections;
     using System.Collections.Generic;
+    using System.Data.Common;
     using System.Data.Common.CommandTrees;
     using System.Data.Metadata.Edm;
     using System.Linq;
@@ -14,9 +15,11 @@ namespace MemoryStore
     {
         private static readonly Dictionary<string, object> NoVariables = new Dictionary<string, object>();
 
-        internal static IEnumerable<object> Query(DbExpression query)
+        // A query's parameters stand in its scope beside its variables, under their names with
+        // an @ before them, as SQL writes them; a DBNull value reads as null.
+        internal static IEnumerable<object> Query(DbExpression query, DbParameterCollection parameters)
         {
-            return Collection(query, NoVariables);
+            return Collection(query, parameters.Cast<DbParameter>().ToDictionary(parameter => "@" + parameter.ParameterName, parameter => parameter.Value is DBNull ? null : parameter.Value));
         }
 
         internal static int Insert(DbInsertCommandTree insert)
@@ -154,6 +157,8 @@ namespace MemoryStore
                     return null;
                 case DbExpressionKind.VariableReference:
                     return variables[((DbVariableReferenceExpression)expression).VariableName];
+                case DbExpressionKind.ParameterReference:
+                    return variables["@" + ((DbParameterReferenceExpression)expression).ParameterName];
                 case DbExpressionKind.Property:
                     DbPropertyExpression property = (DbPropertyExpression)expression;
                     IDictionary<string, object> instance = (IDictionary<string, object>)Value(property.Instance, variables);

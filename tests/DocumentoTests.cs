@@ -2,6 +2,7 @@ namespace IPointModel.Tests
 {
     using System;
     using System.Collections.Generic;
+    using System.Data;
     using System.Linq;
     using MemoryStore;
     using Xunit;
@@ -89,12 +90,13 @@ namespace IPointModel.Tests
                 context.SaveChanges();
             }
 
+            int facturaId = 1;
             using (IPointEntities context = new IPointEntities())
             {
-                Factura factura = (Factura)context.DocumentoSet.Single(documento => documento.IDDocumento == 1);
+                Factura factura = (Factura)context.DocumentoSet.Single(documento => documento.IDDocumento == facturaId);
                 factura.SerieInterna = "G";
                 factura.Monto = 12m;
-                context.DocumentoSet.DeleteObject(context.DocumentoSet.Single(documento => documento.IDDocumento == 2));
+                context.DocumentoSet.DeleteObject((Vale)context.GetObjectByKey(new EntityKey("IPointEntities.DocumentoSet", "IDDocumento", 2)));
                 context.SaveChanges();
             }
 
