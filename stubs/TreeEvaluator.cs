@@ -6,6 +6,7 @@ namespace MemoryStore
     using System;
     using System.Collections;
     using System.Collections.Generic;
+    using System.Data;
     using System.Data.Common;
     using System.Data.Common.CommandTrees;
     using System.Data.Metadata.Edm;
@@ -22,11 +23,20 @@ namespace MemoryStore
             return Collection(query, parameters.Cast<DbParameter>().ToDictionary(parameter => "@" + parameter.ParameterName, parameter => parameter.Value is DBNull ? null : parameter.Value));
         }
 
+        // Like the store's primary key, an insert refuses a row whose key columns equal those of
+        // a row already in its table.
         internal static int Insert(DbInsertCommandTree insert)
         {
             Dictionary<string, object> row = new Dictionary<string, object>();
             Assign(row, insert.SetClauses, insert.Target.VariableName);
-            TableOf(insert.Target).Add(row);
+            EntitySetBase table = ((DbScanExpression)insert.Target.Expression).Target;
+            List<Dictionary<string, object>> rows = TableOf(insert.Target);
+            if (rows.Any(stored => table.ElementType.KeyMembers.All(key => Compare(Column(stored, key.Name), Column(row, key.Name)) == 0)))
+            {
+                throw new ConstraintException("Violation of PRIMARY KEY constraint: table '" + table.Name + "' already holds a row with this key.");
+            }
+
+            rows.Add(row);
             return 1;
         }
 
@@ -65,6 +75,12 @@ namespace MemoryStore
             {
                 row[((DbPropertyExpression)clause.Property).Property.Name] = Value(clause.Value, variables);
             }
+        }
+
+        private static object Column(IDictionary<string, object> row, string name)
+        {
+            object value;
+            return row != null && row.TryGetValue(name, out value) ? value : null;
         }
 
         private static Dictionary<string, object> Bind(Dictionary<string, object> variables, string name, object value)
@@ -161,9 +177,7 @@ namespace MemoryStore
                     return variables["@" + ((DbParameterReferenceExpression)expression).ParameterName];
                 case DbExpressionKind.Property:
                     DbPropertyExpression property = (DbPropertyExpression)expression;
-                    IDictionary<string, object> instance = (IDictionary<string, object>)Value(property.Instance, variables);
-                    object value;
-                    return instance != null && instance.TryGetValue(property.Property.Name, out value) ? value : null;
+                    return Column((IDictionary<string, object>)Value(property.Instance, variables), property.Property.Name);
                 case DbExpressionKind.NewInstance:
                     DbNewInstanceExpression newInstance = (DbNewInstanceExpression)expression;
                     ReadOnlyMetadataCollection<EdmProperty> properties = ((RowType)newInstance.ResultType.EdmType).Properties;

@@ -1,6 +1,7 @@
 namespace IPointModel.Tests
 {
     using System;
+    using System.Data;
     using System.Linq;
     using MemoryStore;
     using Xunit;
@@ -36,6 +37,14 @@ namespace IPointModel.Tests
                 ParametroInst inst = context.ParametroInstSet.Single();
                 Assert.Equal(new object[] { 100, 1, 2, 7, 10, "x" }, new object[] { inst.IDParametroInst, inst.IDParametro, inst.tEntidad, inst.IDEntidadSistema, inst.IDValor, inst.ValorPrimitivo });
             }
+
+            using (IPointEntities context = new IPointEntities())
+            {
+                context.ParametroSet.AddObject(new Parametro { IDParametro = 1, Codigo = "OTRO" });
+                Assert.Throws<UpdateException>(() => context.SaveChanges());
+            }
+
+            Assert.Equal("DIAS_VALE", Tables.Rows("Parametro").Single()["Codigo"]);
         }
     }
 }
