@@ -1,6 +1,6 @@
 // Stand-in for a SQL Server connection and transaction: every connection reads and writes the
 // one set of in-memory tables in Tables. A rollback puts back the rows as they were when the
-// transaction began.
+// transaction began; so does disposing it without a commit.
 namespace MemoryStore
 {
     using System;
@@ -95,6 +95,13 @@ namespace MemoryStore
                 Tables.Restore(this.before);
                 this.before = null;
             }
+        }
+
+        // Disposed without a commit, as Entity Framework leaves a failed save: roll back.
+        protected override void Dispose(bool disposing)
+        {
+            this.Rollback();
+            base.Dispose(disposing);
         }
     }
 }

@@ -40,6 +40,7 @@ namespace IPointModel.Tests
 
             using (IPointEntities context = new IPointEntities())
             {
+                context.ParametroSet.AddObject(new Parametro { IDParametro = 0, Codigo = "NUEVO" });
                 context.ParametroSet.AddObject(new Parametro { IDParametro = 1, Codigo = "OTRO" });
                 Assert.Throws<UpdateException>(() => context.SaveChanges());
             }
