@@ -30,7 +30,7 @@ namespace MemoryStore
             Dictionary<string, object> row = new Dictionary<string, object>();
             Assign(row, insert.SetClauses, insert.Target.VariableName);
             EntitySetBase table = ((DbScanExpression)insert.Target.Expression).Target;
-            List<Dictionary<string, object>> rows = TableOf(insert.Target);
+            List<Dictionary<string, object>> rows = Tables.Rows(table.Name);
             if (rows.Any(stored => table.ElementType.KeyMembers.All(key => Compare(Column(stored, key.Name), Column(row, key.Name)) == 0)))
             {
                 throw new ConstraintException("Violation of PRIMARY KEY constraint: table '" + table.Name + "' already holds a row with this key.");
