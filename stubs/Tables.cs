@@ -26,11 +26,14 @@ namespace MemoryStore
         }
 
         /// <summary>
-        /// Empties the store.
+        /// Empties the store. The lists that Rows has handed out stay the store's tables.
         /// </summary>
         public static void Clear()
         {
-            tables.Clear();
+            foreach (List<Dictionary<string, object>> rows in tables.Values)
+            {
+                rows.Clear();
+            }
         }
 
         internal static Dictionary<string, List<Dictionary<string, object>>> Copy()
@@ -38,9 +41,15 @@ namespace MemoryStore
             return tables.ToDictionary(table => table.Key, table => table.Value.Select(row => new Dictionary<string, object>(row)).ToList());
         }
 
+        // Puts the copied rows back into the tables' own lists, so that a list Rows handed out
+        // before still reads and writes the store.
         internal static void Restore(Dictionary<string, List<Dictionary<string, object>>> copy)
         {
-            tables = copy;
+            Clear();
+            foreach (KeyValuePair<string, List<Dictionary<string, object>>> table in copy)
+            {
+                Rows(table.Key).AddRange(table.Value);
+            }
         }
     }
 }

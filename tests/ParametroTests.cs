@@ -1,6 +1,7 @@
 namespace IPointModel.Tests
 {
     using System;
+    using System.Collections.Generic;
     using System.Data;
     using System.Linq;
     using MemoryStore;
@@ -38,6 +39,7 @@ namespace IPointModel.Tests
                 Assert.Equal(new object[] { 100, 1, 2, 7, 10, "x" }, new object[] { inst.IDParametroInst, inst.IDParametro, inst.tEntidad, inst.IDEntidadSistema, inst.IDValor, inst.ValorPrimitivo });
             }
 
+            List<Dictionary<string, object>> parametros = Tables.Rows("Parametro");
             using (IPointEntities context = new IPointEntities())
             {
                 context.ParametroSet.AddObject(new Parametro { IDParametro = 0, Codigo = "NUEVO" });
@@ -46,6 +48,7 @@ namespace IPointModel.Tests
             }
 
             Assert.Equal("DIAS_VALE", Tables.Rows("Parametro").Single()["Codigo"]);
+            Assert.Equal("DIAS_VALE", parametros.Single()["Codigo"]);
         }
     }
 }
