@@ -9,6 +9,18 @@ namespace IPointModel
     /// </summary>
     public class IPointEntities : ObjectContext
     {
+        // One set per context, so that what a caller sets on it, such as its MergeOption, holds
+        // for the queries it runs afterwards.
+        private ObjectSet<Documento> documentoSet;
+        private ObjectSet<Parametro> parametroSet;
+        private ObjectSet<ParametroInst> parametroInstSet;
+        private ObjectSet<ParametroValor> parametroValorSet;
+        private ObjectSet<ALL_SKU_INFO> allSkuInfo;
+        private ObjectSet<ALL_SKU_INFO_CON_CATEGORIAS> allSkuInfoConCategorias;
+        private ObjectSet<VWFacturas> vwFacturas;
+        private ObjectSet<VW_VENTAS_POR_DOCUMENTO> vwVentasPorDocumento;
+        private ObjectSet<VW_Movimientos_Caja> vwMovimientosCaja;
+
         /// <summary>
         /// Opens the model through the connection string named IPointEntities.
         /// </summary>
@@ -24,47 +36,47 @@ namespace IPointModel
 
         public ObjectSet<Documento> DocumentoSet
         {
-            get { return this.CreateObjectSet<Documento>("DocumentoSet"); }
+            get { return this.documentoSet ?? (this.documentoSet = this.CreateObjectSet<Documento>("DocumentoSet")); }
         }
 
         public ObjectSet<Parametro> ParametroSet
         {
-            get { return this.CreateObjectSet<Parametro>("ParametroSet"); }
+            get { return this.parametroSet ?? (this.parametroSet = this.CreateObjectSet<Parametro>("ParametroSet")); }
         }
 
         public ObjectSet<ParametroInst> ParametroInstSet
         {
-            get { return this.CreateObjectSet<ParametroInst>("ParametroInstSet"); }
+            get { return this.parametroInstSet ?? (this.parametroInstSet = this.CreateObjectSet<ParametroInst>("ParametroInstSet")); }
         }
 
         public ObjectSet<ParametroValor> ParametroValorSet
         {
-            get { return this.CreateObjectSet<ParametroValor>("ParametroValorSet"); }
+            get { return this.parametroValorSet ?? (this.parametroValorSet = this.CreateObjectSet<ParametroValor>("ParametroValorSet")); }
         }
 
         public ObjectSet<ALL_SKU_INFO> ALL_SKU_INFO
         {
-            get { return this.CreateObjectSet<ALL_SKU_INFO>("ALL_SKU_INFO"); }
+            get { return this.allSkuInfo ?? (this.allSkuInfo = this.CreateObjectSet<ALL_SKU_INFO>("ALL_SKU_INFO")); }
         }
 
         public ObjectSet<ALL_SKU_INFO_CON_CATEGORIAS> ALL_SKU_INFO_CON_CATEGORIAS
         {
-            get { return this.CreateObjectSet<ALL_SKU_INFO_CON_CATEGORIAS>("ALL_SKU_INFO_CON_CATEGORIAS"); }
+            get { return this.allSkuInfoConCategorias ?? (this.allSkuInfoConCategorias = this.CreateObjectSet<ALL_SKU_INFO_CON_CATEGORIAS>("ALL_SKU_INFO_CON_CATEGORIAS")); }
         }
 
         public ObjectSet<VWFacturas> VWFacturas
         {
-            get { return this.CreateObjectSet<VWFacturas>("VWFacturas"); }
+            get { return this.vwFacturas ?? (this.vwFacturas = this.CreateObjectSet<VWFacturas>("VWFacturas")); }
         }
 
         public ObjectSet<VW_VENTAS_POR_DOCUMENTO> VW_VENTAS_POR_DOCUMENTO
         {
-            get { return this.CreateObjectSet<VW_VENTAS_POR_DOCUMENTO>("VW_VENTAS_POR_DOCUMENTO"); }
+            get { return this.vwVentasPorDocumento ?? (this.vwVentasPorDocumento = this.CreateObjectSet<VW_VENTAS_POR_DOCUMENTO>("VW_VENTAS_POR_DOCUMENTO")); }
         }
 
         public ObjectSet<VW_Movimientos_Caja> VW_Movimientos_Caja
         {
-            get { return this.CreateObjectSet<VW_Movimientos_Caja>("VW_Movimientos_Caja"); }
+            get { return this.vwMovimientosCaja ?? (this.vwMovimientosCaja = this.CreateObjectSet<VW_Movimientos_Caja>("VW_Movimientos_Caja")); }
         }
     }
 }

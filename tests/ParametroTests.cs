@@ -3,6 +3,7 @@ namespace IPointModel.Tests
     using System;
     using System.Collections.Generic;
     using System.Data;
+    using System.Data.Objects;
     using System.Linq;
     using MemoryStore;
     using Xunit;
@@ -30,7 +31,9 @@ namespace IPointModel.Tests
 
             using (IPointEntities context = new IPointEntities())
             {
+                context.ParametroSet.MergeOption = MergeOption.NoTracking;
                 Parametro parametro = context.ParametroSet.Single();
+                Assert.Empty(context.ObjectStateManager.GetObjectStateEntries(EntityState.Unchanged));
                 Assert.Equal(new object[] { 1, "DIAS_VALE", "Dias", 3, created }, new object[] { parametro.IDParametro, parametro.Codigo, parametro.Nombre, parametro.tTipoParametro, parametro.FechaCreacion });
                 Assert.Equal(new byte[] { 1, 2 }, parametro.RowVersion);
                 ParametroValor valor = context.ParametroValorSet.Single();
