@@ -4,7 +4,6 @@
 namespace MemoryStore
 {
     using System;
-    using System.Collections;
     using System.Collections.Generic;
     using System.Data;
     using System.Data.Common;
@@ -264,7 +263,8 @@ namespace MemoryStore
         }
 
         // Orders values as the store does: nulls first, numbers by value whatever their CLR
-        // type, strings ordinally, binary values byte by byte.
+        // type, strings ordinally, binary values byte by byte (a value that starts a longer one
+        // comes first), compared as their hex digits.
         private static int Compare(object left, object right)
         {
             if (left == null || right == null)
@@ -284,7 +284,7 @@ namespace MemoryStore
 
             if (left is byte[])
             {
-                return StructuralComparisons.StructuralComparer.Compare(left, right);
+                return string.CompareOrdinal(BitConverter.ToString((byte[])left), BitConverter.ToString((byte[])right));
             }
 
             return ((IComparable)left).CompareTo(right);

@@ -36,6 +36,8 @@ namespace IPointModel.Tests
                 Assert.Empty(context.ObjectStateManager.GetObjectStateEntries(EntityState.Unchanged));
                 Assert.Equal(new object[] { 1, "DIAS_VALE", "Dias", 3, created }, new object[] { parametro.IDParametro, parametro.Codigo, parametro.Nombre, parametro.tTipoParametro, parametro.FechaCreacion });
                 Assert.Equal(new byte[] { 1, 2 }, parametro.RowVersion);
+                byte[] shorter = { 1 };
+                Assert.Empty(context.ParametroSet.Where(read => read.RowVersion == shorter));
                 ParametroValor valor = context.ParametroValorSet.Single();
                 Assert.Equal(new object[] { 10, 1, "30", "V30" }, new object[] { valor.IDParametroValor, valor.IDParametro, valor.Valor, valor.Codigo });
                 ParametroInst inst = context.ParametroInstSet.Single();
