@@ -9,8 +9,8 @@ namespace IPointModel
     /// </summary>
     public class IPointEntities : ObjectContext
     {
-        // One set per context, so that what a caller sets on it, such as its MergeOption, holds
-        // for the queries it runs afterwards.
+        // Each entity set's ObjectSet is made once per context, so that what a caller sets on it,
+        // such as its MergeOption, holds for the queries it runs afterwards.
         private ObjectSet<Documento> documentoSet;
         private ObjectSet<Parametro> parametroSet;
         private ObjectSet<ParametroInst> parametroInstSet;
